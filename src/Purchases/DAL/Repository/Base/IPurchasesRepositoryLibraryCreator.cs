@@ -1,0 +1,8 @@
+using Sellerix.Purchases.DAL.Repository.NpgsqlEF.Base;
+
+namespace Sellerix.Purchases.DAL.Repository.Base;
+
+public interface IPurchasesRepositoryLibraryCreator
+{
+    PurchasesRepositoryLibrary Create();
+}
